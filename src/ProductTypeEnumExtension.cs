@@ -51,9 +51,10 @@ namespace BraviMex.ProductTypes
         public static IList<Group> ProductTypeGroups(this Enum value)
         {
             var groups = value.GetAttribute<ProductTypeGroupsAttribute>();
-            // Callers always get a list: empty when the value has no groups attribute or it holds
-            // no list.
-            return groups?.Groups ?? new List<Group>();
+            // Without a groups attribute holding a list, the value's ProductTypeGroup attributes
+            // give its groups, as on ProductType's members. Callers always get a list: empty when
+            // the value has neither.
+            return groups?.Groups ?? value.GetAttributes<ProductTypeGroupAttribute>()?.Select(x => x.Group).ToList() ?? new List<Group>();
         }
 
 

@@ -59,13 +59,13 @@ namespace BraviMex.ProductTypes
         }
 
         /// <summary>
-        /// Never empty. A type with no group attribute yields one entry with a null group and
-        /// Int32.MaxValue.
+        /// Never empty. A type with no group attribute, or a value that is not a defined member,
+        /// yields one entry with a null group and Int32.MaxValue.
         /// </summary>
         public static IList<ProductTypeIndex> Indexes(this ProductType value)
         {
             var attributes = value.GetAttributes<ProductTypeGroupAttribute>();
-            if (!attributes.Any())
+            if (attributes == null || !attributes.Any())
             {
                 return new List<ProductTypeIndex>()
                 {
@@ -92,7 +92,7 @@ namespace BraviMex.ProductTypes
         /// Returns null when the value has no member name, for example a cast of an undefined
         /// integer.
         /// </summary>
-        private static List<T> GetAttributes<T>(this Enum value) where T : Attribute
+        internal static List<T> GetAttributes<T>(this Enum value) where T : Attribute
         {
             Type type = value.GetType();
             string name = Enum.GetName(type, value);

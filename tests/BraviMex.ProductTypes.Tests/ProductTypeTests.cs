@@ -103,9 +103,10 @@ namespace BraviMex.ProductTypes.Tests
         }
 
         [Fact]
-        public void ProductTypeGroupsReadsAttributeOrIsEmpty()
+        public void ProductTypeGroupsReadsEitherAttributeOrIsEmpty()
         {
             Assert.Equal(new[] { Group.Frames, Group.Actions }, Tagged.Grouped.ProductTypeGroups());
+            Assert.Equal(new[] { Group.GarageDoors, Group.SpareParts }, ProductType.GaragedoorSpareParts.ProductTypeGroups().OrderBy(x => x));
             Assert.Empty(Tagged.Plain.ProductTypeGroups());
             Assert.Empty(Tagged.NullArray.ProductTypeGroups());
         }
